@@ -249,6 +249,18 @@ namespace Shared.BaseClasses
 			get { return this.ultraDateTimeEditor1.TabStop; }
 			set { this.ultraDateTimeEditor1.TabStop= value; }
 		}
+		[Category ("Prompt"),
+			Description ("Prompt Manager")]
+		public Component PromptManager { get; set; }
+		[Category ("Prompt"),
+			Description ("Field Name")]
+		public string FieldName { get; set; }
+		[Category ("Prompt"),
+			Description ("Change Method")]
+		public string ChangeMethod { get; set; }
+		[Category ("Prompt"),
+			Description ("Suppress Error")]
+		public bool SuppressError { get; set; }
 
         private void DateBase_Resize(object sender, System.EventArgs e)
         {
@@ -479,6 +491,54 @@ namespace Shared.BaseClasses
                 set
                 {
                     PropertyDescriptor propertyDescriptor = TypeDescriptor.GetProperties(relatedControl)["TabStopDateTimeEditor"];
+                    propertyDescriptor.SetValue(relatedControl, value);
+                }
+            }
+            public Component PromptManager
+            {
+                get
+                {
+                    return this.relatedControl.PromptManager;
+                }
+                set
+                {
+                    PropertyDescriptor propertyDescriptor = TypeDescriptor.GetProperties(relatedControl)["PromptManager"];
+                    propertyDescriptor.SetValue(relatedControl, value);
+                }
+            }
+            public string FieldName
+            {
+                get
+                {
+                    return this.relatedControl.FieldName;
+                }
+                set
+                {
+                    PropertyDescriptor propertyDescriptor = TypeDescriptor.GetProperties(relatedControl)["FieldName"];
+                    propertyDescriptor.SetValue(relatedControl, value);
+                }
+            }
+            public string ChangeMethod
+            {
+                get
+                {
+                    return this.relatedControl.ChangeMethod;
+                }
+                set
+                {
+                    PropertyDescriptor propertyDescriptor = TypeDescriptor.GetProperties(relatedControl)["ChangeMethod"];
+                    propertyDescriptor.SetValue(relatedControl, value);
+                }
+            }
+            public bool SuppressError
+            {
+                get
+                {
+                    return this.relatedControl.SuppressError;
+                }
+                set
+                {
+                    PropertyDescriptor propertyDescriptor = TypeDescriptor.GetProperties(relatedControl)["SuppressError"];
                     propertyDescriptor.SetValue(relatedControl, value);
                 }
             }

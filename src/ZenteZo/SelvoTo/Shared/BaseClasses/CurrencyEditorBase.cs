@@ -337,6 +337,58 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
                     tabStopCurrencyEditorProp.SetValue(relatedControl, value);
                 }
             }
+            
+            public Component PromptManager
+            {
+                get
+                {
+                    return relatedControl.PromptManager;
+                }
+                set
+                {
+                    PropertyDescriptor promptManagerProp = TypeDescriptor.GetProperties(relatedControl)["PromptManager"];
+                    promptManagerProp.SetValue(relatedControl, value);
+                }
+            }
+            
+            public string FieldName
+            {
+                get
+                {
+                    return relatedControl.FieldName;
+                }
+                set
+                {
+                    PropertyDescriptor fieldNameProp = TypeDescriptor.GetProperties(relatedControl)["FieldName"];
+                    fieldNameProp.SetValue(relatedControl, value);
+                }
+            }
+            
+            public string ChangeMethod
+            {
+                get
+                {
+                    return relatedControl.ChangeMethod;
+                }
+                set
+                {
+                    PropertyDescriptor changeMethodProp = TypeDescriptor.GetProperties(relatedControl)["ChangeMethod"];
+                    changeMethodProp.SetValue(relatedControl, value);
+                }
+            }
+            
+            public bool SuppressError
+            {
+                get
+                {
+                    return relatedControl.SuppressError;
+                }
+                set
+                {
+                    PropertyDescriptor suppressErrorProp = TypeDescriptor.GetProperties(relatedControl)["SuppressError"];
+                    suppressErrorProp.SetValue(relatedControl, value);
+                }
+            }
 
             /// <summary>
             /// The first argument of each item must name a public property of this ActionList. The
@@ -788,6 +840,38 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
                 ultraCurrencyEditor1.TabStop = value;
             }
         }
+        #endregion
+        #region PromptManager
+
+        [
+        Category("Prompt"),
+        Description("Prompt Manager")
+        ]
+        public Component PromptManager { get; set; }
+        #endregion
+        #region FieldName
+
+        [
+        Category("Prompt"),
+        Description("Field Name")
+        ]
+        public string FieldName { get; set; }
+        #endregion
+        #region ChangeMethod
+
+        [
+        Category("Prompt"),
+        Description("Change Method")
+        ]
+        public string ChangeMethod { get; set; }
+        #endregion
+        #region SuppressError
+
+        [
+        Category("Prompt"),
+        Description("Suppress Error")
+        ]
+        public bool SuppressError { get; set; }
         #endregion
         #endregion
         #region Event Handlers
