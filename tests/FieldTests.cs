@@ -18,6 +18,24 @@ public class FieldTests
         typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
     }
 
+    /// <summary>Presses A with the given modifiers on an editor with nothing selected; tells whether it was handled.</summary>
+    static bool PressA(TextBox editor, Keys modifiers)
+    {
+        KeyEventArgs key = new KeyEventArgs(modifiers | Keys.A);
+        editor.SelectionLength = 0;
+        Raise(editor, "OnKeyDown", key);
+        return key.Handled;
+    }
+
+    /// <summary>Gives an editor focus; tells whether BeforeEnterEditMode came back cancelled.</summary>
+    static bool EditModeRefused(EditorTextBoxBase editor)
+    {
+        bool cancelled = false;
+        editor.BeforeEnterEditMode += (sender, e) => cancelled = e.Cancel;
+        Raise(editor, "OnEnter", EventArgs.Empty);
+        return cancelled;
+    }
+
     static T OnForm<T>(Form form, T field) where T : Control
     {
         form.Controls.Add(field);
@@ -66,20 +84,14 @@ public class FieldTests
             UltraCurrencyEditor editor = field.ultraCurrencyEditor1;
             editor.Value = 1234.50m;
 
-            KeyEventArgs ctrlA = new KeyEventArgs(Keys.Control | Keys.A);
-            editor.SelectionLength = 0;
-            Raise(editor, "OnKeyDown", ctrlA);
-            Assert.True(ctrlA.Handled);
+            Assert.True(PressA(editor, Keys.Control));
             Assert.Equal(editor.Text.Length, editor.SelectionLength);
 
             editor.SelectionLength = 0;
             Raise(field, "OnEnter", EventArgs.Empty);
             Assert.Equal(editor.Text.Length, editor.SelectionLength);
 
-            bool cancelled = false;
-            editor.BeforeEnterEditMode += (sender, e) => cancelled = e.Cancel;
-            Raise(editor, "OnEnter", EventArgs.Empty);
-            Assert.True(cancelled);
+            Assert.True(EditModeRefused(editor));
 
             field.SuspendLayout();
             field.Size = new Size(150, 40);
@@ -130,16 +142,10 @@ public class FieldTests
             DateBase field = OnForm(form, new DateBase());
             UltraDateTimeEditor editor = field.ultraDateTimeEditor1;
 
-            KeyEventArgs ctrlA = new KeyEventArgs(Keys.Control | Keys.A);
-            editor.SelectionLength = 0;
-            Raise(editor, "OnKeyDown", ctrlA);
-            Assert.True(ctrlA.Handled);
+            Assert.True(PressA(editor, Keys.Control));
             Assert.Equal(editor.Text.Length, editor.SelectionLength);
 
-            bool cancelled = false;
-            editor.BeforeEnterEditMode += (sender, e) => cancelled = e.Cancel;
-            Raise(editor, "OnEnter", EventArgs.Empty);
-            Assert.True(cancelled);
+            Assert.True(EditModeRefused(editor));
 
             field.SuspendLayout();
             field.Width = 150;
@@ -152,10 +158,7 @@ public class FieldTests
     {
         foreach (TextBox editor in new TextBox[] { new CurrencyEditor().ultraCurrencyEditor1, new DateBase().ultraDateTimeEditor1 })
         {
-            KeyEventArgs ctrlShiftA = new KeyEventArgs(Keys.Control | Keys.Shift | Keys.A);
-            editor.SelectionLength = 0;
-            Raise(editor, "OnKeyDown", ctrlShiftA);
-            Assert.False(ctrlShiftA.Handled);
+            Assert.False(PressA(editor, Keys.Control | Keys.Shift));
             Assert.Equal(0, editor.SelectionLength);
         }
     }
