@@ -3,6 +3,7 @@
 // button or calendar: those settings are kept and given back.
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -11,7 +12,8 @@ namespace Infragistics.Win.UltraWinEditors
 {
     /// <summary>
     /// What both editors share: a text box that shows the value through FormatString and
-    /// FormatProvider, paints its Appearance, and asks BeforeEnterEditMode before the user may type.
+    /// FormatProvider, paints its Appearance, asks BeforeEnterEditMode before the user may type, and
+    /// takes the typed text as the value when focus leaves.
     /// </summary>
     public abstract class EditorTextBoxBase : TextBox, ISupportInitialize
     {
@@ -77,6 +79,9 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>The value the text shows.</summary>
         protected abstract object ShownValue { get; }
 
+        /// <summary>Takes the text the user typed as the value, where it reads as one.</summary>
+        protected abstract void TakeText();
+
         protected void ShowValue()
         {
             IFormattable value = ShownValue as IFormattable;
@@ -98,6 +103,13 @@ namespace Infragistics.Win.UltraWinEditors
                 BeforeEnterEditMode(this, editMode);
             ReadOnly = editMode.Cancel;
             base.OnEnter(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!ReadOnly)
+                TakeText();
+            base.OnLeave(e);
         }
 
         protected override void OnEnabledChanged(EventArgs e)
@@ -135,6 +147,13 @@ namespace Infragistics.Win.UltraWinEditors
         protected override object ShownValue
         {
             get { return value; }
+        }
+
+        protected override void TakeText()
+        {
+            decimal typed;
+            if (decimal.TryParse(Text, NumberStyles.Currency, FormatProvider, out typed))
+                Value = typed;
         }
     }
 
@@ -174,6 +193,13 @@ namespace Infragistics.Win.UltraWinEditors
         protected override object ShownValue
         {
             get { return dateValue; }
+        }
+
+        protected override void TakeText()
+        {
+            DateTime typed;
+            if (DateTime.TryParse(Text, FormatProvider, DateTimeStyles.None, out typed))
+                Value = typed;
         }
     }
 }
