@@ -67,11 +67,13 @@ public class FieldTests
     }
 
     [Fact]
-    public void CurrencyRaiseErrorClearsTheError()
+    public void CurrencyRaiseErrorSetsTheMessageAndAnEmptyOneClearsIt()
     {
         CurrencyEditor field = new CurrencyEditor();
-        field.errorProvider1.SetError(field.ultraCurrencyEditor1, "wrong amount");
         field.RaiseError("wrong amount");
+        Assert.Equal("wrong amount", field.errorProvider1.GetError(field.ultraCurrencyEditor1));
+
+        field.RaiseError("");
         Assert.Equal("", field.errorProvider1.GetError(field.ultraCurrencyEditor1));
     }
 
@@ -91,7 +93,7 @@ public class FieldTests
             Raise(field, "OnEnter", EventArgs.Empty);
             Assert.Equal(editor.Text.Length, editor.SelectionLength);
 
-            Assert.True(EditModeRefused(editor));
+            Assert.False(EditModeRefused(editor));
 
             field.SuspendLayout();
             field.Size = new Size(150, 40);
@@ -145,7 +147,7 @@ public class FieldTests
             Assert.True(PressA(editor, Keys.Control));
             Assert.Equal(editor.Text.Length, editor.SelectionLength);
 
-            Assert.True(EditModeRefused(editor));
+            Assert.False(EditModeRefused(editor));
 
             field.SuspendLayout();
             field.Width = 150;

@@ -319,7 +319,7 @@ namespace Shared.BaseClasses
             // Modifiers must equal Control exactly, so Ctrl+Shift+A or Ctrl+Alt+A do not trigger
             // select-all.
             if (e.KeyCode == System.Windows.Forms.Keys.A && e.Modifiers == System.Windows.Forms.Keys.Control
-                && ultraDateTimeEditor1.ToString() != "")
+                && ultraDateTimeEditor1.Text != "")
             {
                 // Marking the key handled stops the editor from also processing Ctrl+A.
                 e.Handled = true;
@@ -329,9 +329,9 @@ namespace Shared.BaseClasses
 
         private void ultraDateTimeEditor1_BeforeEnterEditMode(object sender, CancelEventArgs e)
         {
-            // Every request to enter edit mode that raises this event is refused, so edit mode
-            // cannot be entered through this path.
-            e.Cancel = true;
+            // Edit mode is never refused: the editor is set AlwaysInEditMode, so the user can
+            // always type a date into it.
+            e.Cancel = false;
         }
     }
 

@@ -964,8 +964,10 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
         #region RaiseError
         public void RaiseError(string Message)
         {
-            // Clears every error currently set on errorProvider1.
+            // Clearing first makes the next call count as a new error, so the icon blinks again
+            // even when the message is unchanged. An empty Message leaves the field without error.
             errorProvider1.Clear();
+            errorProvider1.SetError(ultraCurrencyEditor1, Message);
         }
         #endregion
         #region EditTypeIntegerdNumericEditorBaseProperty 
@@ -1060,10 +1062,8 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
 
         private void ultraCurrencyEditor1_BeforeEnterEditMode(object sender, CancelEventArgs e)
         {
-            // Cancelling every BeforeEnterEditMode keeps the editor from ever entering edit mode,
-            // so the user cannot type into the field. Removing this makes the value editable in
-            // place.
-            e.Cancel = true;
+            // Edit mode is never refused, so the user can type the amount into the field.
+            e.Cancel = false;
         }
 
         #endregion
