@@ -13,7 +13,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>
     /// What both editors share: a text box that shows the value through FormatString and
     /// FormatProvider, paints its Appearance, asks BeforeEnterEditMode before the user may type, and
-    /// takes the typed text as the value when focus leaves.
+    /// takes the text the user changed as the value when focus leaves.
     /// </summary>
     public abstract class EditorTextBoxBase : TextBox, ISupportInitialize
     {
@@ -86,6 +86,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             IFormattable value = ShownValue as IFormattable;
             Text = value == null ? "" : value.ToString(formatString, formatProvider);
+            Modified = false;
         }
 
         public void BeginInit()
@@ -107,7 +108,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnLeave(EventArgs e)
         {
-            if (!ReadOnly)
+            if (Modified)
                 TakeText();
             base.OnLeave(e);
         }
