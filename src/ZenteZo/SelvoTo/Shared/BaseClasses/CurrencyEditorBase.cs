@@ -494,7 +494,7 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 		
-        #region CurrencyEditor
+        #region CurrencyEditorBase
         /// <summary>
         /// InitializeComponent must run before any property below is used. Every property reads or
         /// writes ultraCurrencyEditor1 and would throw while that field is null.
@@ -900,7 +900,7 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
             ultraCurrencyEditor1.SelectAll();
 		}
 		#endregion
-		#region ultraCurrencyEditor1_KeyDown_1
+		#region ultraCurrencyEditor1_KeyDown
 		private void ultraCurrencyEditor1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// Matches Ctrl+A only with no other modifier, so Ctrl+Shift+A does not match. It also
@@ -914,7 +914,7 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
             }
 		}
         #endregion
-        #region ultraCurrencyEditor1_Enter_1
+        #region ultraCurrencyEditor1_Enter
         /// <summary>
         /// Makes the same selection as the user control's Enter handler, for when focus lands
         /// directly on the inner editor.
@@ -970,7 +970,7 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
             errorProvider1.SetError(ultraCurrencyEditor1, Message);
         }
         #endregion
-        #region EditTypeIntegerdNumericEditorBaseProperty 
+        #region EditType
         /// <summary>
         /// Returns the type of editor ( int, string, etc.)
         /// </summary>
