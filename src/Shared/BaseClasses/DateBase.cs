@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using Shared.BaseClasses;
 using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
 using Infragistics.Shared;

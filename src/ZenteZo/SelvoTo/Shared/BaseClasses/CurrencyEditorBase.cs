@@ -881,10 +881,8 @@ namespace ZenteZo.SelvoTo.Shared.BaseClasses
 			// The handler is wired to this control's Resize, so sender is the user control itself.
 			// Copying its size keeps the editor filling it, because the editor's AutoSize is off
 			// and it will not size itself to its content.
-			Control c = (Control)sender;
-
 			//Adjust the controls width and height based on the size defined in the base control
-			ultraCurrencyEditor1.Size = c.Size;
+			ultraCurrencyEditor1.Size = ((Control)sender).Size;
 
 		}
 
